@@ -1,12 +1,9 @@
-using Akavache.Sqlite3;
 using Acr.UserDialogs;
-using FFImageLoading;
-using FFImageLoading.Config;
 using ListingServices;
 using JalriNia.Views;
 using Like.ViewModels;
-using Plugin.Connectivity;
 using Prism.Unity;
+using Unity;
 using ViewModels.ViewModels;
 using Xamarin.Forms;
 

@@ -1,12 +1,10 @@
 using System.Reactive;
 using System.Reactive.Linq;
-using FFImageLoading.Forms;
-using JalriNia.ListingItems;
-using Prism.Events;
+using ListingItems;
 using Prism.Unity;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using ListingItems.ListingServices;
+using ListingServices;
 
 namespace JalriNia.Views
 {

@@ -1,0 +1,6 @@
+namespace ListingItems
+{
+    public class MoneyConverter
+    {
+    }
+}

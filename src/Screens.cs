@@ -1,0 +1,7 @@
+namespace JalriNia
+{
+    public enum Screens
+    {
+        SplashPage
+    }
+}

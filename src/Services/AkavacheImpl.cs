@@ -1,0 +1,6 @@
+namespace ListingServices
+{
+    public class AkavacheImpl : ICache
+    {
+    }
+}

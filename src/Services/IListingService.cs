@@ -1,0 +1,6 @@
+namespace ListingServices
+{
+    public interface IListingService
+    {
+    }
+}

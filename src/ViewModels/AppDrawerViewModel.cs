@@ -1,0 +1,6 @@
+namespace ViewModels.ViewModels
+{
+    public class AppDrawerViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Like.ViewModels
+{
+    public class LikeViewModel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace JalriNia.Views
+{
+    public class CalvovelBaseContentPage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JalriNia.Views
+{
+    public class LandingContentPage : CalvovelBaseContentPage
+    {
+    }
+}
