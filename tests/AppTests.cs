@@ -19,4 +19,14 @@ public class AppTests
         Assert.IsType<SplashPage>(app.MainPage);
         Assert.Equal(Color.FromHex("#E74C3C"), app.MainPage.BackgroundColor);
     }
+
+    [Fact]
+    public void EachScreenOpensByItsClassName()
+    {
+        foreach (var screen in new[] { typeof(MasterDetailContainer), typeof(CalvovelNavigationPage), typeof(LandingContentPage), typeof(ProductListing), typeof(ListingDetail) })
+        {
+            app.NavigationService.NavigateAsync(screen.Name);
+            Assert.IsType(screen, app.MainPage);
+        }
+    }
 }

@@ -4,5 +4,10 @@ namespace JalriNia.Views
 {
     public class MasterDetailContainer : MasterDetailPage
     {
+        public MasterDetailContainer()
+        {
+            Master = new ContentPage { Title = nameof(MasterDetailContainer) };
+            Detail = new LandingContentPage();
+        }
     }
 }
