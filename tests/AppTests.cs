@@ -1,5 +1,10 @@
+using Acr.UserDialogs;
 using JalriNia;
 using JalriNia.Views;
+using Like.ViewModels;
+using ListingServices;
+using Unity;
+using ViewModels.ViewModels;
 using Xamarin.Forms;
 using Xunit;
 
@@ -28,5 +33,15 @@ public class AppTests
             app.NavigationService.NavigateAsync(screen.Name);
             Assert.IsType(screen, app.MainPage);
         }
+    }
+
+    [Fact]
+    public void ServicesResolveAsRegistered()
+    {
+        Assert.NotSame(Assert.IsType<AkavacheImpl>(app.Container.Resolve<ICache>()), app.Container.Resolve<ICache>());
+        Assert.IsType<ListingService>(app.Container.Resolve<IListingService>());
+        Assert.Same(UserDialogs.Instance, app.Container.Resolve<UserDialogs>());
+        app.Container.Resolve<LikeViewModel>();
+        app.Container.Resolve<AppDrawerViewModel>();
     }
 }
