@@ -1,3 +1,4 @@
+using System.Globalization;
 using Acr.UserDialogs;
 using JalriNia;
 using JalriNia.Views;
@@ -43,5 +44,14 @@ public class AppTests
         Assert.Same(UserDialogs.Instance, app.Container.Resolve<UserDialogs>());
         app.Container.Resolve<LikeViewModel>();
         app.Container.Resolve<AppDrawerViewModel>();
+    }
+
+    [Fact]
+    public void MoneyConverterTurnsPricesIntoMoneyAndBack()
+    {
+        var converter = (IValueConverter)app.Resources["moneyConverter"];
+        var culture = new CultureInfo("en-US");
+        Assert.Equal("$1,234.50", converter.Convert(1234.5, null, null, culture));
+        Assert.Equal(1234.5m, converter.ConvertBack("$1,234.50", null, null, culture));
     }
 }
