@@ -23,7 +23,7 @@ public class AppTests
     public void StartShowsSplashPageInCalvovelColor()
     {
         Assert.IsType<SplashPage>(app.MainPage);
-        Assert.Equal(Color.FromHex("#E74C3C"), app.MainPage.BackgroundColor);
+        Assert.Equal(app.Resources["calvovelColor"], app.MainPage.BackgroundColor);
     }
 
     [Fact]
